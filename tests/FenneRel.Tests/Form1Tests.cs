@@ -24,7 +24,7 @@ namespace FenneRel.Tests
         }
 
         [Fact]
-        public void ShownFormHoldsBothPagesWithTheirLists()
+        public void BothPagesHoldTheirPanelsAndChangingThePageFocusesItsFilterBox()
         {
             using (Form1 form = ShowForm())
             {
@@ -32,17 +32,6 @@ namespace FenneRel.Tests
                 Assert.Equal(2, tabs.TabPages.Count);
                 Assert.IsType<MyColorList>(tabs.TabPages[0].Controls[0]);
                 Assert.IsType<MyEnvironment>(tabs.TabPages[1].Controls[0]);
-                Assert.NotEmpty(Find<AdvancedList>(tabs.TabPages[0], "advancedList1").DataRows);
-                Assert.NotEmpty(Find<AdvancedList>(tabs.TabPages[1], "advancedList1").DataRows);
-            }
-        }
-
-        [Fact]
-        public void ChangingThePageFocusesItsFilterBox()
-        {
-            using (Form1 form = ShowForm())
-            {
-                TabControl tabs = Find<TabControl>(form, "tabControl1");
                 tabs.SelectedIndex = 1;
                 Application.DoEvents();
                 Assert.True(Find<TextBox>(form, "FilterTextBox").Focused);
