@@ -15,7 +15,7 @@ public class Utilities
     [DllImportAttribute("coredll.dll", EntryPoint = "SetCursor")]
     public static extern int SetCursor(int cursorHandle);
 
-    [DllImportAttribute("GDI32.dll", EntryPoint = "GetDeviceCaps")]
+    [DllImportAttribute("coredll.dll", EntryPoint = "GetDeviceCaps")]
     public static extern int GetDeviceCaps(int hdc, int nIndex);
 
     [DllImportAttribute("coredll.dll", EntryPoint = "GetSystemMetrics")]

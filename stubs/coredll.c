@@ -1,7 +1,7 @@
 /*
  * Stand-in for coredll.dll, the Windows CE system library, with only the functions that
- * src/Utilities.cs imports. The build compiles it into libcoredll.so, which Mono loads for
- * DllImport("coredll.dll").
+ * src/Utilities.cs imports and the program calls (nothing calls GetDeviceCaps). The build
+ * compiles it into libcoredll.so, which Mono loads for DllImport("coredll.dll").
  */
 #include <X11/Xlib.h>
 
