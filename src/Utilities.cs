@@ -19,7 +19,7 @@ public class Utilities
     public static extern int GetDeviceCaps(int hdc, int nIndex);
 
     [DllImportAttribute("coredll.dll", EntryPoint = "GetSystemMetrics")]
-    public static extern int GetSystemMetrics(int abc);
+    public static extern int GetSystemMetrics(int nIndex);
 
     /// <summary>
     /// Passing true shows the hourglass cursor and false hides it. Calls do not nest, so a single
@@ -27,15 +27,15 @@ public class Utilities
     /// </summary>
     public static void ShowWaitCursor(bool bShowCursor)
     {   
-        int tempVar = 0;
+        int cursorHandle = 0;
 
         if (bShowCursor)
         {
             // 32514 is the hourglass cursor.
-            tempVar = LoadCursor(0, 32514);
+            cursorHandle = LoadCursor(0, 32514);
         }
         
-        // When bShowCursor is false, tempVar stays 0, and a cursor handle of 0 removes the cursor.
-        SetCursor(tempVar);
+        // When bShowCursor is false, cursorHandle stays 0, and a cursor handle of 0 removes the cursor.
+        SetCursor(cursorHandle);
     }
 }
