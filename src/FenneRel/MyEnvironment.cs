@@ -144,8 +144,8 @@ namespace FenneRel
             MasterNameValueListMain.Add(new NameValueList("SpecialFolder.StartMenu", Environment.GetFolderPath(Environment.SpecialFolder.StartMenu).ToString()));
             MasterNameValueListMain.Add(new NameValueList("SpecialFolder.Startup", Environment.GetFolderPath(Environment.SpecialFolder.Startup).ToString()));
 
-            MasterNameValueListMain.Add(new NameValueList("Screen Width", Utilities.GetSystemMetrics(0).ToString()));
-            MasterNameValueListMain.Add(new NameValueList("Screen Height", Utilities.GetSystemMetrics(1).ToString()));
+            MasterNameValueListMain.Add(new NameValueList("Screen Width", Utilities.GetSystemMetrics(Utilities.SM_CXSCREEN).ToString()));
+            MasterNameValueListMain.Add(new NameValueList("Screen Height", Utilities.GetSystemMetrics(Utilities.SM_CYSCREEN).ToString()));
             MasterNameValueListMain.Add(new NameValueList("Display", ScreenVGA == true ? "VGA" : "QVGA"));
             MasterNameValueListMain.Add(new NameValueList(".NET Form.Width Screen", _form.Width.ToString()));
             MasterNameValueListMain.Add(new NameValueList(".NET Form.Height Screen", _form.Height.ToString()));
