@@ -135,7 +135,7 @@ namespace FenneRel
             {
                 // Each drive's three sizes are placed in one value, separated by "\n\r", and shown
                 // through the auto-height value cell.
-                MasterNameValueListMain.Add(new NameValueList("Drive " + Counter.ToString() + " root path: " + drive.RootDirectory.FullName.ToString(), "Total Size (Bytes): " + ConvertMBValue(drive.TotalSize) + "\n\rTotal Free Space: " + ConvertMBValue(drive.TotalFreeSpace) + "\n\rAvailable Free Space: " + ConvertMBValue(drive.AvailableFreeSpace)));
+                MasterNameValueListMain.Add(new NameValueList("Drive " + Counter.ToString() + " root path: " + drive.RootDirectory.FullName.ToString(), "Total Size (Bytes): " + FormatNumber(drive.TotalSize) + "\n\rTotal Free Space: " + FormatNumber(drive.TotalFreeSpace) + "\n\rAvailable Free Space: " + FormatNumber(drive.AvailableFreeSpace)));
                 Counter++;
             }
             MasterNameValueListMain.Add(new NameValueList("SpecialFolder.ApplicationData", Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString()));
@@ -173,13 +173,13 @@ namespace FenneRel
             MasterNameValueListMain.Add(new NameValueList("OEM Info", DeviceManagement.OemInfo.ToString()));
             MasterNameValueListMain.Add(new NameValueList("Processor Architecture", DeviceManagement.SystemInformation.ProcessorArchitecture.ToString()));
             MasterNameValueListMain.Add(new NameValueList("Processor Type", DeviceManagement.SystemInformation.ProcessorType.ToString()));
-            MasterNameValueListMain.Add(new NameValueList("Total Physical Memory (Bytes)", ConvertMBValue(MemoryManagement.TotalPhysicalMemory)));
-            MasterNameValueListMain.Add(new NameValueList("Total Virtual Memory (Bytes)", ConvertMBValue(MemoryManagement.TotalVirtualMemory)));
-            MasterNameValueListMain.Add(new NameValueList("Available Physical Memory (Bytes)", ConvertMBValue(MemoryManagement.AvailablePhysicalMemory)));
-            MasterNameValueListMain.Add(new NameValueList("Available Virtual Memory (Bytes)", ConvertMBValue(MemoryManagement.AvailableVirtualMemory)));
-            MasterNameValueListMain.Add(new NameValueList("System Program Memory (Bytes)", ConvertMBValue(MemoryManagement.SystemProgramMemory)));
-            MasterNameValueListMain.Add(new NameValueList("System Storage Memory (Bytes)", ConvertMBValue(MemoryManagement.SystemStorageMemory)));
-            MasterNameValueListMain.Add(new NameValueList("Memory Load", ConvertMBValue(MemoryManagement.MemoryLoad)));
+            MasterNameValueListMain.Add(new NameValueList("Total Physical Memory (Bytes)", FormatNumber(MemoryManagement.TotalPhysicalMemory)));
+            MasterNameValueListMain.Add(new NameValueList("Total Virtual Memory (Bytes)", FormatNumber(MemoryManagement.TotalVirtualMemory)));
+            MasterNameValueListMain.Add(new NameValueList("Available Physical Memory (Bytes)", FormatNumber(MemoryManagement.AvailablePhysicalMemory)));
+            MasterNameValueListMain.Add(new NameValueList("Available Virtual Memory (Bytes)", FormatNumber(MemoryManagement.AvailableVirtualMemory)));
+            MasterNameValueListMain.Add(new NameValueList("System Program Memory (Bytes)", FormatNumber(MemoryManagement.SystemProgramMemory)));
+            MasterNameValueListMain.Add(new NameValueList("System Storage Memory (Bytes)", FormatNumber(MemoryManagement.SystemStorageMemory)));
+            MasterNameValueListMain.Add(new NameValueList("Memory Load", FormatNumber(MemoryManagement.MemoryLoad)));
             MasterNameValueListMain.Add(new NameValueList("Time Zone Standard Name", TimeZone.CurrentTimeZone.StandardName.ToString()));
             MasterNameValueListMain.Add(new NameValueList("Time Zone DaylightName", TimeZone.CurrentTimeZone.DaylightName.ToString()));
         }
@@ -187,13 +187,13 @@ namespace FenneRel
         /// Formats with thousands separators and no scaling: 1234567 becomes "1,234,567". The
         /// pattern keeps at least two digits, so 5 becomes "05" and 0 becomes "00".
         /// </summary>
-        private string ConvertMBValue(int OldValue)
+        private string FormatNumber(int value)
         {
-            return (String.Format("{0:0,0}", OldValue));
+            return (String.Format("{0:0,0}", value));
         }
-        private string ConvertMBValue(long OldValue)
+        private string FormatNumber(long value)
         {
-            return (String.Format("{0:0,0}", OldValue));
+            return (String.Format("{0:0,0}", value));
         }
         private void TypeChooserComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
